@@ -1,0 +1,80 @@
+/*
+ * Holds the mutable state of one collection run. The constructor seeds defaults: a limit of 10,
+ * page and scroll counter at 1, empty lists and zero counters. SetData later swaps in new result
+ * and log lists and restamps LastUpdate.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace Obsalin;
+
+public class AppSession
+{
+    public string Code { get; set; }
+    public string Name { get; set; }
+    public string LastProcess { get; set; }
+    public string SearchKeyword { get; set; }
+    public string Category { get; set; }
+    public int TargetLimit { get; set; }
+    public bool IsDebug { get; set; }
+    public bool IsLoadImage { get; set; }
+    public int Page { get; set; }
+    public int ScrollKe { get; set; }
+    public bool IsProcessing { get; set; }
+    public bool IsStopScroll { get; set; }
+    public AppSettings Cfg { get; set; }
+    public List<LeadTarget> Targets { get; set; }
+    public List<Lead> Results { get; set; }
+    public List<Log> Logs { get; set; }
+    public List<string> ListIds { get; set; }
+    public List<string> ListIdsStr { get; set; }
+    
+    public int JmlInsert { get; set; }
+    public int JmlUpdate { get; set; }
+    public int JmlIgnored { get; set; }
+    public DateTime LastUpdate { get; set; }
+    
+    /// <summary>
+    /// Cfg is stored as given, without copying or a null check. Every list starts empty, so callers
+    /// can add to them at once without null checks.
+    /// </summary>
+    public AppSession(string code, string name, AppSettings cfg)
+    {
+        Code = code;
+        Name = name;
+        LastProcess = "";
+        SearchKeyword = "";
+        Category = "";
+        TargetLimit = 10;
+        IsDebug = false;
+        IsLoadImage = false;
+        Page = 1;
+        ScrollKe = 1;
+        IsProcessing = false;
+        IsStopScroll = false;
+
+        Cfg = cfg;
+        Targets = new List<LeadTarget>();
+        Results = new List<Lead>();
+        Logs = new List<Log>();
+        ListIds = new List<string>();
+        ListIdsStr = new List<string>();
+        
+        JmlInsert = 0;
+        JmlUpdate = 0;
+        JmlIgnored = 0;
+        
+        // Uses UTC, like SetData, so both stamps compare directly.
+        LastUpdate = DateTime.UtcNow;
+    }
+
+    /// <summary>
+    /// Assigns the passed lists by reference, so later changes by the caller show in the session.
+    /// </summary>
+    public void SetData(List<Lead> results, List<Log> logs)
+    {
+        Results = results;
+        Logs = logs;
+        LastUpdate = DateTime.UtcNow;
+    }
+}
