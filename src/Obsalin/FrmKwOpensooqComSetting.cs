@@ -93,6 +93,22 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
+        private void Cfg_TextChanged(object sender, EventArgs e)
+        {
+            var cfg = Session.Cfg;
+            if (sender == FilterUrls)
+                cfg.FilterUrls = FilterUrls.Text;
+            else if (int.TryParse(((Sunny.UI.UITextBox)sender).Text, out var value))
+            {
+                if (sender == IntervalListMin) cfg.IntervalListMin = value;
+                if (sender == IntervalListMax) cfg.IntervalListMax = value;
+                if (sender == IntervalNextPageMin) cfg.IntervalNextPageMin = value;
+                if (sender == IntervalNextPageMax) cfg.IntervalNextPageMax = value;
+                if (sender == IntervalDetailMin) cfg.IntervalDetailMin = value;
+                if (sender == IntervalDetailMax) cfg.IntervalDetailMax = value;
+            }
+        }
+
         public void SetCfg(AppSettings cfg)
         {
             Username.Text = cfg.Username;
