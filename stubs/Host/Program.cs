@@ -11,6 +11,8 @@ static class Program
     [STAThread]
     static void Main()
     {
+        var site = new OpensooqSite();
+        FrmKwOpensooqCom.BaseUrl = site.Url;
         var account = new Account { Code = "kw.opensooq.com", Id = 1 };
         var menu = new Form();
         IPlugin2 plugin = new AppPlugin(account, menu);
