@@ -40,6 +40,7 @@ partial class FrmKwOpensooqCom
         this.Grid.Location = new Point(10, 40);
         this.Grid.Size = new Size(780, 420);
         this.Grid.ReadOnly = true;
+        this.Grid.AllowUserToAddRows = false;
         // LblCount
         this.LblCount.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         this.LblCount.Location = new Point(10, 470);

@@ -142,8 +142,11 @@ public partial class FrmKwOpensooqCom : Form
     private void Timer1_Tick(object sender, EventArgs e)
     {
         lock (Session.Results)
-            if (Grid.RowCount != Session.Results.Count)
+            if (Grid.Tag != Session.Results || Grid.RowCount != Session.Results.Count)
+            {
+                Grid.Tag = Session.Results;
                 Grid.DataSource = Session.Results.ToList();
+            }
         LblCount.Text = $"Insert: {Session.JmlInsert}  Update: {Session.JmlUpdate}  Ignored: {Session.JmlIgnored}  {Session.LastProcess}";
     }
 }
