@@ -6,111 +6,111 @@ namespace Obsalin
   public class AppSettings
   {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string at;
+    private string phoneFormat;
 
     public string PhoneFormat
     {
-      get => at;
-      set => at = value;
+      get => phoneFormat;
+      set => phoneFormat = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string au;
+    private string filterPhoneInitial;
 
     public string FilterPhoneInitial
     {
-      get => au;
-      set => au = value;
+      get => filterPhoneInitial;
+      set => filterPhoneInitial = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string av;
+    private string username;
 
     public string Username
     {
-      get => av;
-      set => av = value;
+      get => username;
+      set => username = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string aw;
+    private string password;
 
     public string Password
     {
-      get => aw;
-      set => aw = value;
+      get => password;
+      set => password = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool ax;
+    private bool isSaveOnlyHasPhone;
 
     public bool IsSaveOnlyHasPhone
     {
-      get => ax;
-      set => ax = value;
+      get => isSaveOnlyHasPhone;
+      set => isSaveOnlyHasPhone = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int ay;
+    private int intervalListMin;
 
     public int IntervalListMin
     {
-      get => ay;
-      set => ay = value;
+      get => intervalListMin;
+      set => intervalListMin = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int az;
+    private int intervalListMax;
 
     public int IntervalListMax
     {
-      get => az;
-      set => az = value;
+      get => intervalListMax;
+      set => intervalListMax = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int ba;
+    private int intervalNextPageMin;
 
     public int IntervalNextPageMin
     {
-      get => ba;
-      set => ba = value;
+      get => intervalNextPageMin;
+      set => intervalNextPageMin = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int bb;
+    private int intervalNextPageMax;
 
     public int IntervalNextPageMax
     {
-      get => bb;
-      set => bb = value;
+      get => intervalNextPageMax;
+      set => intervalNextPageMax = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int bc;
+    private int intervalDetailMin;
 
     public int IntervalDetailMin
     {
-      get => bc;
-      set => bc = value;
+      get => intervalDetailMin;
+      set => intervalDetailMin = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int bd;
+    private int intervalDetailMax;
 
     public int IntervalDetailMax
     {
-      get => bd;
-      set => bd = value;
+      get => intervalDetailMax;
+      set => intervalDetailMax = value;
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string be;
+    private string filterUrls;
 
     public string FilterUrls
     {
-      get => be;
-      set => be = value;
+      get => filterUrls;
+      set => filterUrls = value;
     }
 
     public AppSettings()
