@@ -2,10 +2,7 @@
  * Exposes one account to the host through IPlugin2, pairing the account's plugin form with the
  * template window that contains it.
  */
-using Microsoft.CSharp.RuntimeBinder;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Obsalin;
 
 namespace Obsalin 
 {

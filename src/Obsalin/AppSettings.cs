@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.Windows.Forms;
 
 namespace Obsalin
 {
@@ -117,10 +116,8 @@ namespace Obsalin
     {
       Username = "";
       Password = "";
-      string on = "";
-      PhoneFormat = Module1.SERT(on, 423650230);
-      string qb = "劁";
-      FilterPhoneInitial = Module1.SERT(qb, 345920180);
+      PhoneFormat = Module1.SERT("", 423650230);
+      FilterPhoneInitial = Module1.SERT("劁", 345920180);
       IsSaveOnlyHasPhone = false;
       IntervalListMin = 1;
       IntervalListMax = 5;
@@ -128,8 +125,7 @@ namespace Obsalin
       IntervalNextPageMax = 5;
       IntervalDetailMin = 1;
       IntervalDetailMax = 5;
-      string qs = "";
-      FilterUrls = Module1.SERT(qs, 1323364397);
+      FilterUrls = Module1.SERT("", 1323364397);
     }
   }
 }
