@@ -126,7 +126,7 @@ namespace Obsalin
             this.Controls.AddRange(new Control[] {
                 this.Tab1, this.BtnReset });
             this.ClientSize = new Size(480, 390);
-            this.Load += this.FrmInstagramSetting_Load;
+            this.Load += this.FrmKwOpensooqComSetting_Load;
         }
     }
 }

@@ -68,7 +68,7 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmKwOpensooqComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(this.Session.Cfg);
 
